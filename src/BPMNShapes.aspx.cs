@@ -14,6 +14,7 @@ namespace WebApplication2
     {
         protected HtmlForm form1;
         protected ScriptManager ScriptManager1;
+        protected Diagram DiagramContent;
 
         protected void Page_Load(object sender, EventArgs e)
         {
